@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class RingOnFireCount : MonoBehaviour {
+
+	public static int TotalRing;
+}
