@@ -22,7 +22,7 @@ public class bullet : MonoBehaviour {
 			myPlayController.no_of_cars--;
 			Destroy (other.gameObject);
 			Instantiate (
-				Resources.Load ("FireExplosion") as GameObject,
+				Resources.Load ("FireExplosion"),
 				other.gameObject.transform.position,
 				Quaternion.identity
 
